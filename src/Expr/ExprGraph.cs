@@ -5,6 +5,94 @@ using System.Linq;
 namespace SyriTra.Expr
 {
     /// <summary>
+    /// A built graph. Its nodes are ordered operands-first, and node i holds ResultCount slots
+    /// from SlotStart[i] on.
+    /// </summary>
+    public sealed class ExprGraph
+    {
+        private readonly string[] inputNames;
+        private readonly string[] paramNames;
+        private readonly string[] outputNames;
+
+        private ExprGraph(int version, string[] inputNames, string[] paramNames, int[] paramDefaultBits,
+            string[] outputNames, int[] outputNodes, ExprNode[] nodes)
+        {
+            Version = version;
+            this.inputNames = inputNames;
+            this.paramNames = paramNames;
+            this.outputNames = outputNames;
+            ParamDefaultBits = paramDefaultBits;
+            OutputNodeArray = outputNodes;
+            NodeArray = nodes;
+            SlotStart = new int[nodes.Length];
+            for (int i = 0; i < nodes.Length; i++)
+            {
+                SlotStart[i] = SlotCount;
+                SlotCount += nodes[i].ResultCount;
+            }
+        }
+
+        internal int Version { get; }
+        public IReadOnlyList<string> InputNames => inputNames;
+        public IReadOnlyList<string> ParamNames => paramNames;
+        public IReadOnlyList<string> OutputNames => outputNames;
+        internal IReadOnlyList<int> ParamDefaultBits { get; }
+        internal IReadOnlyList<int> OutputNodes => OutputNodeArray;
+        internal IReadOnlyList<ExprNode> Nodes => NodeArray;
+        internal ExprNode[] NodeArray { get; }
+        internal int[] OutputNodeArray { get; }
+        internal int[] SlotStart { get; }
+        internal int SlotCount { get; }
+
+        /// <summary>Every list is copied, so the builder can go on growing its own.</summary>
+        internal static ExprGraph Create(int version, IEnumerable<string> inputNames, IEnumerable<string> paramNames,
+            IEnumerable<int> paramDefaultBits, IEnumerable<string> outputNames, IEnumerable<int> outputNodes,
+            IEnumerable<ExprNode> nodes)
+        {
+            return new ExprGraph(version, inputNames.ToArray(), paramNames.ToArray(), paramDefaultBits.ToArray(),
+                outputNames.ToArray(), outputNodes.ToArray(), nodes.ToArray());
+        }
+
+        internal int ParamIndex(string name) { return Array.IndexOf(paramNames, name); }
+
+        internal static void CheckPortName(string name)
+        {
+            if (string.IsNullOrEmpty(name)) throw new ExprGraphException("bad-port-name", -1);
+        }
+
+        internal static void CheckOutput(int nodeIndex, IReadOnlyList<ExprNode> nodes)
+        {
+            if (nodes[nodeIndex].ResultCount != 1) throw new ExprGraphException("bare-multi-result", nodeIndex);
+        }
+
+        /// <summary>
+        /// Runs before a node is interned at index; every operand is an earlier node.
+        /// </summary>
+        internal static void CheckNode(int index, ExprNode node, IReadOnlyList<ExprNode> nodes, int inputCount, int paramCount)
+        {
+            switch (node.Kind)
+            {
+                case ExprNodeKind.Input:
+                    if (node.Payload < 0 || node.Payload >= inputCount) throw new ExprGraphException("unknown-input", index);
+                    break;
+                case ExprNodeKind.Param:
+                    if (node.Payload < 0 || node.Payload >= paramCount) throw new ExprGraphException("unknown-param", index);
+                    break;
+                case ExprNodeKind.Pick:
+                    if (node.Payload < 0 || node.Payload >= nodes[node.OperandArray[0]].ResultCount)
+                        throw new ExprGraphException("pick-range", index);
+                    break;
+                case ExprNodeKind.Call:
+                    if (node.Op == null) throw new ExprGraphException("unknown-op", index);
+                    if (node.OperandArray.Length != node.Op.Arity) throw new ExprGraphException("arity", index);
+                    foreach (int operand in node.OperandArray)
+                        if (nodes[operand].ResultCount != 1) throw new ExprGraphException("bare-multi-result", index);
+                    break;
+            }
+        }
+    }
+
+    /// <summary>
     /// These are the parameter values for one graph. They start from the graph's defaults, and
     /// Evaluate accepts them only with that same graph instance.
     /// </summary>
