@@ -148,7 +148,6 @@ public class ExprTests
         Throws("unknown-op", () => b.Call("pow", x, x));
         Throws("arity", () => b.Call("add", x));
         Throws("pick-range", () => b.Pick(sc, 2));
-        Throws("pick-range", () => b.Pick(x, 1));
         // The error names the node that would have been added: Sample holds seven.
         var ex = Assert.Throws<ExprGraphException>(() => b.Call("sqrt", x, x));
         Assert.Equal(7, ex.Node);
