@@ -1,7 +1,3 @@
-using static SyriTra.math;
-
-//AUDIT: simd: No
-
 namespace SyriTra;
 
 public partial struct bool3 : IEquatable< bool3 >
