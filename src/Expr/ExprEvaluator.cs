@@ -13,12 +13,12 @@ namespace SyriTra.Expr
             ReadOnlySpan<float> inputs, Span<float> outputs)
         {
             if (!ReferenceEquals(bindings.Graph, graph)) throw new ExprGraphException("foreign-bindings", -1);
-            int output_count = graph.OutputNames.Count;
+            int outputCount = graph.OutputNames.Count;
             // With no outputs the method returns before any shape check, so inputs is not
             // validated.
-            if (output_count == 0) return;
-            if (outputs.Length % output_count != 0) throw new ExprGraphException("column-shape", -1);
-            int count = outputs.Length / output_count;
+            if (outputCount == 0) return;
+            if (outputs.Length % outputCount != 0) throw new ExprGraphException("column-shape", -1);
+            int count = outputs.Length / outputCount;
             if (inputs.Length != count * graph.InputNames.Count) throw new ExprGraphException("column-shape", -1);
 
             var nodes = graph.NodeArray;
@@ -47,7 +47,7 @@ namespace SyriTra.Expr
                     for (int a = 0; a < op.Arity; a++) operands[a] = slots[starts[node.OperandArray[a]]];
                     op.Evaluate(operands[..op.Arity], slots.AsSpan(starts[i], op.ResultCount));
                 }
-                for (int o = 0; o < output_count; o++) outputs[o * count + row] = slots[starts[outputNodes[o]]];
+                for (int o = 0; o < outputCount; o++) outputs[o * count + row] = slots[starts[outputNodes[o]]];
             }
         }
     }

@@ -104,7 +104,7 @@ namespace SyriTra.Expr
         internal float[] Values { get; }
 
         public static ExprBindings Bind(ExprGraph graph,
-            System.Collections.Generic.IReadOnlyDictionary<string, float> overrides = null)
+            IReadOnlyDictionary<string, float> overrides = null)
         {
             var values = new float[graph.ParamNames.Count];
             // Defaults are kept as raw bits, so values such as -0 and NaN come back exactly.
@@ -133,7 +133,7 @@ namespace SyriTra.Expr
 
         internal ExprBuilder Owner { get; }
 
-        /// <summary>핸들이 가리키는 원자 노드 인덱스.</summary>
+        /// <summary>The index of the node this handle stands for.</summary>
         internal int Index { get; }
 
         public int ResultCount { get; }
@@ -144,8 +144,8 @@ namespace SyriTra.Expr
     /// always exists before its user, so every operand index is lower than the index of the node
     /// that uses it.
     /// </summary>
-    public sealed class ExprBuilder 
-		{
+    public sealed class ExprBuilder
+    {
         private readonly List<ExprNode> nodes = new List<ExprNode>();
         private readonly List<ExprValue> handles = new List<ExprValue>();
         private readonly Dictionary<string, int> interned = new Dictionary<string, int>();
@@ -187,7 +187,7 @@ namespace SyriTra.Expr
             return Intern(ExprNode.Call(op, ops));
         }
 
-        /// <summary>다중 결과 산출에서 k번째 결과를 고른다.</summary>
+        /// <summary>Picks result k of a node with several results.</summary>
         public ExprValue Pick(ExprValue node, int k)
         {
             return Intern(ExprNode.Pick(Own(node), k));
@@ -197,10 +197,10 @@ namespace SyriTra.Expr
         {
             ExprGraph.CheckPortName(name);
             if (outputNames.Contains(name)) throw new ExprGraphException("duplicate-port-name", -1);
-            int nodesExprintered = Own(value);
-            ExprGraph.CheckOutput(nodesExprintered, nodes);
+            int node = Own(value);
+            ExprGraph.CheckOutput(node, nodes);
             outputNames.Add(name);
-            outputNodes.Add(nodesExprintered);
+            outputNodes.Add(node);
         }
 
         public ExprGraph Build()
@@ -209,26 +209,26 @@ namespace SyriTra.Expr
             // because operands always have lower indices than their users.
             bool[] keep = new bool[nodes.Count];
             foreach (int v in outputNodes) keep[v] = true;
-            for (int nodesExprint = nodes.Count - 1; nodesExprint >= 0; nodesExprint--)
+            for (int i = nodes.Count - 1; i >= 0; i--)
             {
-                if (!keep[nodesExprint]) continue;
-                foreach (int operand in nodes[nodesExprint].Operands) keep[operand] = true;
+                if (!keep[i]) continue;
+                foreach (int operand in nodes[i].Operands) keep[operand] = true;
             }
             var renumber = new int[nodes.Count];
-            var kernel = new List<ExprNode>();
-            for (int nodesExprint = 0; nodesExprint < nodes.Count; nodesExprint++)
+            var keptNodes = new List<ExprNode>();
+            for (int i = 0; i < nodes.Count; i++)
             {
-                if (!keep[nodesExprint]) continue;
-                renumber[nodesExprint] = kernel.Count;
+                if (!keep[i]) continue;
+                renumber[i] = keptNodes.Count;
                 // Operands precede their users, so renumber[operand] has already been set when it
                 // is read here.
-                kernel.Add(nodes[nodesExprint].WithOperands(
-                    nodes[nodesExprint].Operands.Select(operand => renumber[operand]).ToArray()));
+                keptNodes.Add(nodes[i].WithOperands(
+                    nodes[i].Operands.Select(operand => renumber[operand]).ToArray()));
             }
-            var nodeRenumber = outputNodes.Select(node => renumber[node]).ToList();
+            var renumberedOutputs = outputNodes.Select(node => renumber[node]).ToList();
             // All declared inputs and parameters are passed on even if no kept node uses them, so
             // the input column count still includes them.
-            return ExprGraph.Create(1, inputNames, paramNames, paramDefaultBits, outputNames, nodeRenumber, kernel);
+            return ExprGraph.Create(1, inputNames, paramNames, paramDefaultBits, outputNames, renumberedOutputs, keptNodes);
         }
 
         /// <summary>
@@ -317,16 +317,16 @@ namespace SyriTra.Expr
         private ExprValue Intern(ExprNode node)
         {
             ExprGraph.CheckNode(nodes.Count, node, nodes, inputNames.Count, paramNames.Count);
-            if (!interned.TryGetValue(node.Key, out int nodesExprred))
+            if (!interned.TryGetValue(node.Key, out int index))
             {
-                nodesExprred = nodes.Count;
+                index = nodes.Count;
                 nodes.Add(node);
-                handles.Add(new ExprValue(this, nodesExprred, node.ResultCount));
-                interned[node.Key] = nodesExprred;
+                handles.Add(new ExprValue(this, index, node.ResultCount));
+                interned[node.Key] = index;
             }
             // An equal node gets the same ExprValue instance back, so handles for identical
             // expressions are reference-equal.
-            return handles[nodesExprred];
+            return handles[index];
         }
     }
 }
