@@ -465,7 +465,7 @@ public struct bool2 : IEquatable<bool2>
     /// Only a boxed bool2 can match. Null or a boxed bool gives false, because the implicit
     /// conversion from bool is not applied to an object.
     /// </summary>
-    public override readonly bool Equals(object obj) => obj is bool2 bool2 && Equals(bool2);
+    public override readonly bool Equals(object obj) => obj is bool2 other && Equals(other);
     /// <summary>
     /// Equal vectors give equal codes, which keeps this in step with Equals. HashCode.Combine is
     /// seeded per process, so these codes should not be stored across runs.

@@ -92,7 +92,7 @@ namespace SyriTra
         /// </summary>
         public override readonly string ToString() { return FormattableString.Invariant($"float2({x:R}, {y:R})"); }
         public float2(float2 xy) : this(xy.x, xy.y) {}
-        public float2(IntVector2 value) : this((float)value.x, (float)value.y) {}
+        public float2(IntVector2 value) : this(value.x, value.y) {}
         /// <summary>
         /// Turns a mask into numbers, true to 1 and false to 0. For example, new float2(a &lt; b)
         /// with a = (1, 5) and b = (2, 2) gives (1, 0).

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics.CodeAnalysis;
 
 namespace SyriTra
 {
@@ -384,7 +383,7 @@ namespace SyriTra
             return new bool4(left != right.x, left != right.y, left != right.z, left != right.w);
         }
 
-        /// <summary>Compares this <see cref="float4"/> with another for value difference.</summary>
+        /// <summary>Compares this <see cref="float4"/> with another for value equality.</summary>
         public readonly bool Equals(float4 other)
         {
             // Uses float.Equals, not ==, so a NaN lane matches a NaN lane and the method stays
@@ -394,7 +393,7 @@ namespace SyriTra
             // x, y, z, then w.
             return x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z) && w.Equals(other.w);
         }
-        /// <summary>Compares this <see cref="float4"/> with a given object for value difference.</summary>
+        /// <summary>Compares this <see cref="float4"/> with a given object for value equality.</summary>
         public override readonly bool Equals(object obj)
         {
             // Only a boxed float4 can match. A boxed Vector4, a boxed float or null gives false,
@@ -403,7 +402,6 @@ namespace SyriTra
             return (obj is float4 other) ? Equals(other) : false;
         }
         /// <summary>Gets a hash-code deterministically based on the value of this <see cref="float4"/>.</summary>
-        [SuppressMessage("Style", "IDE0002", Justification = "Cannot resolve ambiguous invocation of 'HashCode.Combine'.")]
         public override readonly int GetHashCode()
         {
             // Hashes the same four components that Equals compares, in the same order. If Equals
